@@ -1,0 +1,8 @@
+namespace Melreza.WebStore.Services.Contract
+{
+	public enum AddressType
+	{
+		Billing,
+		Shipping,
+	}
+}

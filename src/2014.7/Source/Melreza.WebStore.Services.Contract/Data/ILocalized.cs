@@ -1,0 +1,7 @@
+namespace Melreza.WebStore.Services.Contract.Data
+{
+    public interface ILocalized
+    {
+        string CultureName { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Melreza.WebStore.Services.Contract.Data
+{
+    internal interface IValueObject
+    {
+        object Value { get; set; }
+    }
+}

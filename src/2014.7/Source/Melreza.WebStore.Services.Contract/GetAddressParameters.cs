@@ -1,0 +1,10 @@
+using System;
+
+namespace Melreza.WebStore.Services.Contract
+{
+    public class GetAddressParameters
+    {
+        public Guid AddressId { get; set; }
+    }
+
+}

@@ -1,0 +1,36 @@
+using System.Runtime.Serialization;
+namespace Melreza.WebStore.Services.Contract.Data.Administration
+{
+    /// <summary>
+    /// Reason for extension activation
+    /// </summary>
+    [DataContract(Namespace = ContractNamespace.Value + "Administration/")]
+    public enum ExtensionActivationReason
+    {
+        /// <summary>
+        /// None
+        /// </summary>
+        [EnumMember]
+        None,
+        /// <summary>
+        /// Upgrading
+        /// </summary>
+        [EnumMember]
+        Upgrading,
+        /// <summary>
+        /// Downgrading
+        /// </summary>
+        [EnumMember]
+        Downgrading,
+        /// <summary>
+        /// Rollbacking
+        /// </summary>
+        [EnumMember]
+        Rollbacking,
+        /// <summary>
+        /// ApplicationStarting
+        /// </summary>
+        [EnumMember]
+        ApplicationStarting,
+    }
+}

@@ -1,0 +1,13 @@
+#region using
+using Melreza.WebStore.Services.Contract.WCFDataProvider;
+using Melreza.WebStore.Services.Contract.Interfaces;
+#endregion using
+
+namespace Melreza.WebStore.Services.Contract.Data.Catalog
+{
+    internal interface IBundleItemPropertyBuilder
+    {
+        Bundle BuildBundleProperty(BundleItem bundleItem);
+        BaseProduct BuildProductProperty(BundleItem bundleItem);
+    }
+}

@@ -1,0 +1,18 @@
+#region using
+using System.Linq;
+using Melreza.WebStore.Services.Contract.WCFDataProvider;
+using Melreza.WebStore.Services.Contract.Interfaces;
+#endregion using
+
+namespace Melreza.WebStore.Services.Contract.Data.Catalog
+{
+    internal interface IMediaPropertyBuilder
+    {
+        MediaType BuildMediaTypeProperty(Media media);
+        IQueryable<MediaTag> BuildMediaTagsProperty(Media media);
+        IQueryable<Catalog> BuildCatalogsProperty(Media media);
+        IQueryable<Category> BuildCategoriesProperty(Media media);
+        IQueryable<Brand> BuildBrandsProperty(Media media);
+        IQueryable<Property> BuildPropertiesProperty(Media media);
+    }
+}
