@@ -4,6 +4,7 @@ using System.ServiceModel;
 using Melreza.WebStore.Services.Contract.Data;
 using Melreza.WebStore.Services.Contract.Data.Store;
 using Melreza.WebStore.Services.Contract.Parameters.Store;
+using AdditionalDataItem = Melreza.WebStore.Services.Contract.Data.AdditionalDataItem;
 namespace Melreza.WebStore.Services.Contract
 {
     /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Melreza.WebStore.Services.Contract.Data;
 using Melreza.WebStore.Services.Contract.Data.Store;
+using AdditionalDataItem = Melreza.WebStore.Services.Contract.Data.AdditionalDataItem;
 namespace Melreza.WebStore.Services.Contract
 {
     /// <summary>

@@ -1,7 +1,5 @@
 #region using
 using System.Linq;
-using Melreza.WebStore.Services.Contract.WCFDataProvider;
-using Melreza.WebStore.Services.Contract.Interfaces;
 #endregion using
 
 namespace Melreza.WebStore.Services.Contract.Data.Catalog

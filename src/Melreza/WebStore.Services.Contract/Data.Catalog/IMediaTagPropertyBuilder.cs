@@ -1,6 +1,4 @@
 #region using
-using Melreza.WebStore.Services.Contract.WCFDataProvider;
-using Melreza.WebStore.Services.Contract.Interfaces;
 #endregion using
 
 namespace Melreza.WebStore.Services.Contract.Data.Catalog

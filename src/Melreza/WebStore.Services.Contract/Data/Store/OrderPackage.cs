@@ -1,7 +1,6 @@
 #region using
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Melreza.WebStore.Services.Contract.WCFDataProvider;
 using System;
 #endregion using
 

@@ -20,13 +20,13 @@ namespace Melreza.WebStore.Services.Contract.Data.Store
         /// Determines if the product has an unlimited stock
         /// </summary>
         [DataMember]
-        public bool Unlimited { get; internal set; }
+        public virtual bool Unlimited { get; set; }
 
         /// <summary>
         /// Quantity of the stock
         /// </summary>
         [DataMember]
-        public int? Quantity { get; internal set; }
+        public virtual int? Quantity { get; set; }
 
         /// <summary>
         /// Determines if the product is available

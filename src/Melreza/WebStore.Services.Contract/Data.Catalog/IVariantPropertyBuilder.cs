@@ -1,0 +1,7 @@
+namespace Melreza.WebStore.Services.Contract.Data.Catalog
+{
+    internal interface IVariantPropertyBuilder
+    {
+        VariableProduct BuildVariableProductProperty(Variant variant);
+    }
+}
