@@ -62,6 +62,10 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 		/// <param name="context">The context.</param>
 		public NewExpression GetNewExpression(ExpressionBuildingContext context)
 		{
+			if (!Members.Any())
+			{
+				return Expression.New(context.Constuctors[Constructor], Arguments.Select(a => a.GetExpression(context)).ToList());
+			}
 			return Expression.New(context.Constuctors[Constructor],
 				Arguments.Select(a => a.GetExpression(context)).ToList(),
 				Members.Select(mid => context.Members[mid]).ToList());

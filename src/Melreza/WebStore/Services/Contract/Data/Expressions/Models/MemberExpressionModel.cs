@@ -48,7 +48,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
                 throw new NotSupportedException();
             }
             return System.Linq.Expressions.Expression.MakeMemberAccess(
-                Expression.GetExpression(context),
+                Expression == null ? null : Expression.GetExpression(context),
                 member);
         }
     }
