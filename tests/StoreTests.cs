@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
 using System.Linq;
@@ -55,6 +56,22 @@ namespace Melreza.WebStore.Services.Contract.Tests
             stock.Variants = stock.Variants.Concat(new[] { new Stock { Unlimited = true } }).ToList();
             Assert.True(stock.Unlimited);
             Assert.Null(stock.Quantity);
+        }
+
+        [Fact]
+        public void AnInventoryOfStocksSendsAVariableStockAsItself()
+        {
+            var inventory = new List<Stock>
+            {
+                new Stock { Quantity = 3 },
+                new VariableStock { Variants = new[] { new Stock { Quantity = 1 }, new Stock { Quantity = 6 } } }
+            };
+
+            var copy = DataContractTests.RoundTrip<IEnumerable<Stock>>(inventory).ToList();
+
+            Assert.Equal(3, copy[0].Quantity);
+            var variable = Assert.IsType<VariableStock>(copy[1]);
+            Assert.Equal(7, variable.Quantity);
         }
 
         [Fact]

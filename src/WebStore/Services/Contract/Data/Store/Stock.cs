@@ -8,6 +8,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Store
     /// Represents a stock of product
     /// </summary>
     [DataContract(Namespace = "http://schemas.melreza.org/Services/1.0/Store/")]
+    [KnownType(typeof(VariableStock))]
     public class Stock
     {
         /// <summary>
