@@ -83,6 +83,7 @@ namespace Melreza.WebStore.Services.Contract.Tests
             Assert.Equal("France", copy.CountryName);
             Assert.Equal("Ring twice", copy.Comments.Single().Content);
             Assert.Equal(3, copy.AdditionalData.Single().Value);
+            Assert.Equal(0, RoundTrip(new Address { City = "Brest" }).CountryId);
         }
 
         [Fact]

@@ -65,6 +65,7 @@ namespace Melreza.WebStore.Services.Contract.Tests
                     Ratio = (double)i.Quantity / 2,
                     IsText = (object)i.Name is string,
                     Since = new DateTime(2020, 1, 1),
+                    Unset = new DateTime(),
                     Copy = new Item(i.Name + "*")
                 });
             var metaModel = Model(query);
@@ -77,6 +78,19 @@ namespace Melreza.WebStore.Services.Contract.Tests
             var expected = query.Compile()(Items.AsQueryable()).Select(r => r.ToString()).ToList();
             Assert.Equal(3, expected.Count);
             Assert.Equal(expected, rebuilt(Items.AsQueryable()).Select(r => r.ToString()));
+        }
+
+        [Fact]
+        public void AComparisonLiftedToNullStaysLiftedToNull()
+        {
+            var quantity = Expression.Parameter(typeof(int?), "quantity");
+            var query = Expression.Lambda<Func<int?, bool?>>(Expression.MakeBinary(ExpressionType.GreaterThan, quantity, Expression.Constant(0, typeof(int?)), true, null), quantity);
+
+            var copy = DataContractTests.RoundTrip(Model(query));
+            var rebuilt = (Func<int?, bool?>)copy.Expression.GetLambdaExpression(BuildingContext(copy)).Compile();
+
+            Assert.Null(rebuilt(null));
+            Assert.Equal(true, rebuilt(7));
         }
 
         [Fact]

@@ -11,6 +11,9 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 		[DataMember]
 		public ConstructorModel Constructor { get; set; }
 
+		[DataMember]
+		public TypeModel Type { get; set; }
+
 		private IEnumerable<ExpressionModel> _arguments;
 
 		[DataMember]
@@ -48,7 +51,8 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 
 		public NewExpressionModel(NewExpression expression, ExpressionModelisationContext context)
 		{
-			Constructor = context.GetOrAdd(expression.Constructor);
+			Constructor = expression.Constructor == null ? null : context.GetOrAdd(expression.Constructor);
+			Type = context.GetOrAdd(expression.Type);
 			Arguments = expression.Arguments.Select(a => ExpressionModelisator.GetModel(a, context)).ToList();
 			if (expression.Members != null)
 			{
@@ -62,6 +66,10 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 		/// <param name="context">The context.</param>
 		public NewExpression GetNewExpression(ExpressionBuildingContext context)
 		{
+			if (Constructor == null)
+			{
+				return Expression.New(context.Types[Type]);
+			}
 			if (!Members.Any())
 			{
 				return Expression.New(context.Constuctors[Constructor], Arguments.Select(a => a.GetExpression(context)).ToList());

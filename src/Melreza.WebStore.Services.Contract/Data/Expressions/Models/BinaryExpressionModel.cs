@@ -29,6 +29,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 			Type = (int) expression.NodeType;
 			Left = ExpressionModelisator.GetModel(expression.Left, context);
 			Right = ExpressionModelisator.GetModel(expression.Right, context);
+			LiftToNull = expression.IsLiftedToNull;
 			Method = expression.Method == null ? null : context.GetOrAdd(expression.Method);
 			Conversion = expression.Conversion == null ? null : new LambdaExpressionModel(expression.Conversion, context);
 		}

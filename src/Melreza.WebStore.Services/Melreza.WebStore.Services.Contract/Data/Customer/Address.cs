@@ -53,7 +53,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Customer
         [DataMember]
         public int CountryId
         {
-            get { return _countryId.Value; }
+            get { return _countryId.GetValueOrDefault(); }
             set
             {
                 if (_countryId.HasValue && _countryId.Value != value)
