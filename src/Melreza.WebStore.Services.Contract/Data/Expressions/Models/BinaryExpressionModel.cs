@@ -42,7 +42,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 			                             Right.GetExpression(context),
 			                             LiftToNull,
 			                             Method == null ? null : context.Methods[Method],
-			                             Conversion == null ? null : (LambdaExpression) Conversion.GetLambdaExpression(context)
+			                             Conversion == null ? null : Conversion.GetLambdaExpression(context)
 			                            );
 		}
 	}

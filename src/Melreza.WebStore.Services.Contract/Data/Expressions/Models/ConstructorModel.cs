@@ -13,7 +13,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 	[DataContract(Namespace="http://schemas.melreza.org/Services/1.0/", IsReference=true)]
 	public class ConstructorModel
 	{
-		private IEnumerable<TypeModel> _parameterTypeIds;
+		private IEnumerable<TypeModel> _parameterTypes;
 
 		/// <summary>
 		/// Gets or sets the declaring <see cref="Type"/>.
@@ -28,13 +28,13 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 		[DataMember]
 		public IEnumerable<TypeModel> ParameterTypes {
 			get {
-				if (_parameterTypeIds == null) {
+				if (_parameterTypes == null) {
 					ParameterTypes = Enumerable.Empty<TypeModel>();
 				}
-				return _parameterTypeIds; 
+				return _parameterTypes; 
 			}
 			set {
-				_parameterTypeIds = value;
+				_parameterTypes = value;
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 		/// <returns>The described <see cref="ConstructorInfo"/>.</returns>
 		public ConstructorInfo GetConstructor(ExpressionBuildingContext context)
 		{
-			return context.Types[DeclaringType].GetConstructor(ParameterTypes.Select(ptid => context.Types[ptid]).ToArray());
+			return context.Types[DeclaringType].GetConstructor(ParameterTypes.Select(parameterType => context.Types[parameterType]).ToArray());
 		}
 	}
 }

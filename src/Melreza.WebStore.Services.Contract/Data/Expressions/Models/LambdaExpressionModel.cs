@@ -44,7 +44,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 
         public LambdaExpression GetLambdaExpression(ExpressionBuildingContext context)
         {
-            return Expression.Lambda(context.Types[DelegateType], Body.GetExpression(context), Name, TailCall, Parameters.Select(pid => context.Parameters[pid]).ToList());
+            return Expression.Lambda(context.Types[DelegateType], Body.GetExpression(context), Name, TailCall, Parameters.Select(parameter => context.Parameters[parameter]).ToList());
         }
 
         public override Expression GetExpression(ExpressionBuildingContext context)

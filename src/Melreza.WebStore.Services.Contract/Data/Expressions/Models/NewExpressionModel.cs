@@ -76,7 +76,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 			}
 			return Expression.New(context.Constuctors[Constructor],
 				Arguments.Select(a => a.GetExpression(context)).ToList(),
-				Members.Select(mid => context.Members[mid]).ToList());
+				Members.Select(member => context.Members[member]).ToList());
 		}
 
 		/// <summary>
