@@ -94,6 +94,19 @@ namespace Melreza.WebStore.Services.Contract.Tests
         }
 
         [Fact]
+        public void ATypeEqualityStaysExact()
+        {
+            var value = Expression.Parameter(typeof(object), "value");
+            var query = Expression.Lambda<Func<object, bool>>(Expression.TypeEqual(value, typeof(object)), value);
+
+            var copy = DataContractTests.RoundTrip(Model(query));
+            var rebuilt = (Func<object, bool>)copy.Expression.GetLambdaExpression(BuildingContext(copy)).Compile();
+
+            Assert.True(rebuilt(new object()));
+            Assert.False(rebuilt("text"));
+        }
+
+        [Fact]
         public void AMemberInitIsNotSupported()
         {
             Expression<Func<Item>> query = () => new Item { Name = "x" };
@@ -108,9 +121,11 @@ namespace Melreza.WebStore.Services.Contract.Tests
             var metaModel = Model(query);
 
             var type = Assert.Throws<ArgumentNullException>(() => metaModel.Expression.GetLambdaExpression(BuildingContext(metaModel, typeof(Item).FullName)));
-            Assert.Contains(typeof(Item).FullName, type.ParamName);
+            Assert.Null(type.ParamName);
+            Assert.Contains(typeof(Item).FullName, type.Message);
             var method = Assert.Throws<ArgumentNullException>(() => metaModel.Expression.GetLambdaExpression(BuildingContext(metaModel, "StartsWith")));
-            Assert.Contains("StartsWith", method.ParamName);
+            Assert.Null(method.ParamName);
+            Assert.Contains("StartsWith", method.Message);
         }
     }
 }

@@ -74,7 +74,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 			var method = context.OnBuilding(this);
 			if (method == null)
 			{
-				throw new ArgumentNullException(string.Format("Method not found. Name : '{0}'", Name));
+				throw new ArgumentNullException(null, string.Format("Method not found. Name : '{0}'", Name));
 			}
 			return method;
 		}

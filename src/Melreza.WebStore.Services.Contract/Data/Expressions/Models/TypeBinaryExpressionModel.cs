@@ -12,6 +12,9 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 		[DataMember]
 		public ExpressionModel Expression { get; set; }
 
+		[DataMember]
+		public int ExpressionType { get; set; }
+
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TypeBinaryExpressionModel"/> class.
 		/// </summary>
@@ -28,6 +31,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 		{
 			Type = context.GetOrAdd(expression.TypeOperand);
 			Expression = ExpressionModelisator.GetModel(expression.Expression, context);
+			ExpressionType = (int) expression.NodeType;
 		}
 
 		/// <summary>
@@ -36,7 +40,9 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 		/// <param name="context">The context.</param>
 		public override System.Linq.Expressions.Expression GetExpression(ExpressionBuildingContext context)
 		{
-			return System.Linq.Expressions.Expression.TypeIs(Expression.GetExpression(context), context.Types[Type]);
+			return ExpressionType == (int) System.Linq.Expressions.ExpressionType.TypeEqual
+				? System.Linq.Expressions.Expression.TypeEqual(Expression.GetExpression(context), context.Types[Type])
+				: System.Linq.Expressions.Expression.TypeIs(Expression.GetExpression(context), context.Types[Type]);
 		}
 	}
 }

@@ -65,7 +65,7 @@ namespace Melreza.WebStore.Services.Contract.Data.Expressions.Models
 			var type = context.OnBuilding(this);
 			if (type == null)
 			{
-				throw new ArgumentNullException(string.Format("Type not found. Name : '{0}', AssemblyName : '{1}'", Name, AssemblyFullName));
+				throw new ArgumentNullException(null, string.Format("Type not found. Name : '{0}', AssemblyName : '{1}'", Name, AssemblyFullName));
 			}
 			return type;
 		}
